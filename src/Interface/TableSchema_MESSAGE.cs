@@ -1,4 +1,3 @@
-using SuperMap.RealEstate.Core.Inteface;
 
 namespace SuperMap.RealEstate.FrameWork.Platform.Interface
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.FrameWork.UI;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 using SuperMap.RealEstate.FrameWork.Platform.Model;
 

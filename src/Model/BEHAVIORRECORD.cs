@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.FrameWork.UI;
+using System;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 using SuperMap.RealEstate.FrameWork.Platform.Model;
 

@@ -2,8 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.FrameWork.Platform.Factory;
-using SuperMap.RealEstate.FrameWork.Platform.Data;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 
 namespace SuperMap.RealEstate.FrameWork.Platform.Model

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 
 namespace SuperMap.RealEstate.FrameWork.Platform.Model {

@@ -1,6 +1,4 @@
 using System;
-using System.RealEstate;
-using System.RealEstate.Data.Common;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 namespace SuperMap.RealEstate.FrameWork.Platform.Model

@@ -1,5 +1,4 @@
-using System.RealEstate;
-using System.RealEstate.Data.Common;
+using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 namespace SuperMap.RealEstate.FrameWork.Platform.Model

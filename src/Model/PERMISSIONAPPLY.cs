@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
 using System.Runtime.Serialization;
 
