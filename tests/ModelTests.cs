@@ -147,6 +147,12 @@ namespace Platform.Tests
 			foreach (PropertyInfo field in fields)
 				Assert.Equal(field.GetValue(full), field.GetValue(copy));
 			Assert.Equal(encrypt.GetValue(full), encrypt.GetValue(copy));
+
+			foreach (PropertyInfo flag in flags)
+				flag.SetValue(full, false);
+			copy = RoundTrip(full);
+			foreach (PropertyInfo flag in flags)
+				Assert.False((bool)flag.GetValue(copy), model.Name + "." + flag.Name + " after transfer");
 		}
 	}
 }

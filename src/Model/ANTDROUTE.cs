@@ -533,7 +533,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改OPERATE_DATE时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

@@ -123,10 +123,10 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         [DataMember]
         public int? OWNERUNIT_ID
         {
-            // Under default alphabetical deserialization order, Modify_ members are assigned
-            // before the OWNERUNIT_, SOURCE_, USER_ and VISIT_ values. So for these fields, a
-            // deserialized non-null value sets its flag true even if the flag was sent as false.
-            // The BEHAVIORRECORD_ fields sort before their flags and keep the sent flag.
+            // Under alphabetical deserialization order, Modify_ members would be assigned
+            // before the OWNERUNIT_, SOURCE_, USER_ and VISIT_ values, so their flags have
+            // Order = 1 and are assigned after them. The BEHAVIORRECORD_ fields sort before their
+            // flags. Every field thus keeps the sent flag.
             get
             {
                 return _OWNERUNIT_ID;
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改OWNERUNIT_ID时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OWNERUNIT_ID
         {
             get
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改OWNERUNIT_NAME时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OWNERUNIT_NAME
         {
             get
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改SOURCE_PLATFORM时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SOURCE_PLATFORM
         {
             get
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改VISIT_CHANNELS时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_VISIT_CHANNELS
         {
             get
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改USER_ID时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_ID
         {
             get
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改USER_NAME时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_NAME
         {
             get
@@ -398,7 +398,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改USER_PASSPORT时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_PASSPORT
         {
             get
@@ -433,7 +433,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 修改USER_MOBILEPHONE时同时赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_MOBILEPHONE
         {
             get

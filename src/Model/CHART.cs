@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return this._Modify_STAFF_ID; }
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return this._Modify_STAFF_NAME; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return this._Modify_OPERATE_DATE; }

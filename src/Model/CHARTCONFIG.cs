@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return this._Modify_STAFF_ID; }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return this._Modify_STAFF_NAME; }
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return this._Modify_OPERATE_DATE; }

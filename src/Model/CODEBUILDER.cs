@@ -5,9 +5,10 @@ using SuperMap.RealEstate.FrameWork.Platform.Interface;
 namespace SuperMap.RealEstate.FrameWork.Platform.Model
 {
     /// <summary>
-    /// Every property and its Modify_ flag is a data member. With no Order given,
-    /// DataContractSerializer restores members alphabetically, so the Modify_ flags come after the
-    /// values and overwrite any flag a setter raised while the record was being rebuilt.
+    /// Every property and its Modify_ flag is a data member. DataContractSerializer restores
+    /// members alphabetically, and Modify_OPERATE_DATE, which would sort first, has Order = 1, so
+    /// the Modify_ flags come after the values and overwrite any flag a setter raised while the
+    /// record was being rebuilt.
     /// </summary>
     [DataContract]
     public class CODEBUILDER : ICODEBUILDER, IModifyCODEBUILDER
@@ -426,7 +427,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_OPERATE_DATE = false;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

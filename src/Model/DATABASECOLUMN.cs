@@ -9,9 +9,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
    /// <summary>
    /// Data record for one column. Each value has a Modify_ flag saying it was changed, so the
    /// record can report which fields changed. DataContractSerializer restores members in ordinal
-   /// name order, so every Modify_ flag is read after its value. The value setter may raise the
-   /// flag during reading, but the stored flag then overwrites it, so the flags come back exactly
-   /// as they were sent.
+   /// name order, and a flag whose name sorts before its value's has Order = 1, so every Modify_
+   /// flag is read after its value. The value setter may raise the flag during reading, but the
+   /// stored flag then overwrites it, so the flags come back exactly as they were sent.
    /// </summary>
    [DataContract]
    public class DATABASECOLUMN:IDATABASECOLUMN,IModifyDATABASECOLUMN
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _OWNER_NAME;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_OWNER_NAME
         {
             get{return _Modify_OWNER_NAME;}
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _TABLE_NAME;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_TABLE_NAME
         {
             get{return _Modify_TABLE_NAME;}
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _NULLABLE;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_NULLABLE
         {
             get{return _Modify_NULLABLE;}
@@ -415,7 +415,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _STAFF_ID;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get{return _Modify_STAFF_ID;}
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _STAFF_NAME;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get{return _Modify_STAFF_NAME;}
@@ -459,7 +459,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _OPERATE_DATE;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get{return _Modify_OPERATE_DATE;}
@@ -539,7 +539,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get{return _SEARCH_FIELD;}
         }
-		[DataMember]
+		[DataMember(Order = 1)]
         public bool Modify_SEARCH_FIELD
         {
             get{return _Modify_SEARCH_FIELD;}

@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OWNER_NAME修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNER_NAME
 		{
 			get 
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OWNER_COMMENTS修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNER_COMMENTS
 		{
 			get 
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OWNER_NAMESPACE修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNER_NAMESPACE
 		{
 			get 
@@ -307,7 +307,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///STAFF_ID修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get 
@@ -340,7 +340,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///STAFF_NAME修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get 
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OPERATE_DATE修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get 

@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OWNER_NAME修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNER_NAME
 		{
 			get 
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///TABLE_NAME修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TABLE_NAME
 		{
 			get 
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///TABLE_COMMENTS修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TABLE_COMMENTS
 		{
 			get 
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///STAFF_ID修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get 
@@ -497,7 +497,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///STAFF_NAME修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get 
@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// <summary>
 		///OPERATE_DATE修改标记
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get 

@@ -52,7 +52,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// TABLE_ID修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_ID { get { return _Modify_TABLE_ID; } set { _Modify_TABLE_ID = value; } }
         /// <summary>
         /// String != compares content, so assigning an equal string from another source leaves
@@ -69,7 +69,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// TABLE_NAME修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_NAME { get { return _Modify_TABLE_NAME; } set { _Modify_TABLE_NAME = value; } }
         private string _OWNER_NAME;
         /// <summary>
@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// OWNER_NAME修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OWNER_NAME { get { return _Modify_OWNER_NAME; } set { _Modify_OWNER_NAME = value; } }
         private int? _STAFF_ID;
         /// <summary>
@@ -95,7 +95,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// STAFF_ID修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID { get { return _Modify_STAFF_ID; } set { _Modify_STAFF_ID = value; } }
         private string _STAFF_NAME;
         /// <summary>
@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// STAFF_NAME修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME { get { return _Modify_STAFF_NAME; } set { _Modify_STAFF_NAME = value; } }
         /// <summary>
         /// DateTime comparison includes ticks, so a value differing only in milliseconds still
@@ -125,7 +125,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// OPERATE_DATE修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE { get { return _Modify_OPERATE_DATE; } set { _Modify_OPERATE_DATE = value; } }
         private string _OPERATE_DESC;
         /// <summary>
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// OPERATE_DESC修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DESC { get { return _Modify_OPERATE_DESC; } set { _Modify_OPERATE_DESC = value; } }
     }
 }

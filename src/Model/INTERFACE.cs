@@ -7,8 +7,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
     /// Endpoint registration record. Each property keeps a Modify_ flag that is set only on a real
     /// value change and is cleared only by assigning the flag itself. DataContractSerializer fills
     /// members in alphabetical order. INTERFACE_ID is set first, then INTERFACE_ID_Encrypt, which
-    /// overwrites the id with the decrypted value. The Modify_ flags come last, so the flags sent
-    /// over the wire win over any raised by the setters during deserialization.
+    /// overwrites the id with the decrypted value. Each Modify_ flag comes after its value (those
+    /// that would sort first have Order = 1), so the flags sent over the wire win over any raised
+    /// by the setters during deserialization.
     /// </summary>
     [DataContract]
     public class INTERFACE : IINTERFACE , IModifyINTERFACE {
@@ -123,7 +124,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// PARAMS_FORMAT修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PARAMS_FORMAT { get { return _Modify_PARAMS_FORMAT; } set { _Modify_PARAMS_FORMAT = value; } }
         /// <summary>
         /// Numeric code for the response format, tracked the same way as the parameter format.
@@ -139,7 +140,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// RESPONSE_FORMAT修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RESPONSE_FORMAT { get { return _Modify_RESPONSE_FORMAT; } set { _Modify_RESPONSE_FORMAT = value; } }
         /// <summary>
         /// By its description, 0 means not a standard interface and 1 means standard. The setter
@@ -156,7 +157,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// STANDARD_TYPE修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STANDARD_TYPE { get { return _Modify_STANDARD_TYPE; } set { _Modify_STANDARD_TYPE = value; } }
         private DateTime? _OPERATE_DATE;
         /// <summary>
@@ -169,7 +170,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model {
         /// <summary>
         /// OPERATE_DATE修改状态, 如果对应属性发生变化则为true, 否则为 false
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE { get { return _Modify_OPERATE_DATE; } set { _Modify_OPERATE_DATE = value; } }
         private string _INTERFACE_DESC;
         /// <summary>

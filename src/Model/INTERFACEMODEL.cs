@@ -421,7 +421,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///系统时间
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -687,7 +687,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///查询字段
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SEARCH_FIELD
         {
             get

@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///系统时间
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_OPERATE_DATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

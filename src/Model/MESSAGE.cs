@@ -232,7 +232,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_TABLE_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_ID
         {
             get
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_TABLE_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TABLE_NAME
         {
             get
@@ -292,7 +292,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_SENDSTAFF_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SENDSTAFF_ID
         {
             get
@@ -322,7 +322,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_SENDSTAFF_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SENDSTAFF_NAME
         {
             get
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_SEND_DATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SEND_DATE
         {
             get
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_RECSTAFF_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECSTAFF_ID
         {
             get
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_RECSTAFF_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECSTAFF_NAME
         {
             get
@@ -482,7 +482,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
         }
         private bool _Modify_OPERATE_DATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

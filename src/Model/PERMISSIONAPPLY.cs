@@ -47,7 +47,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 服务点标识 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_IDS
         {
             get
@@ -56,11 +56,10 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             set
             {
-                // Because this flag is a DataMember, it travels with the record. With no Order
-                // given, DataContractSerializer restores members in alphabetical order. Modify_
-                // names sort before field names starting with O to U, so for those fields a
-                // non-null incoming value is set after its flag, and the setter raises the flag
-                // again.
+                // Because this flag is a DataMember, it travels with the record.
+                // DataContractSerializer restores members in alphabetical order. Modify_ names
+                // sort before field names starting with O to U, so the flags of those fields have
+                // Order = 1 and are set after the values, and the sent flag wins.
                 _Modify_SERVERPART_IDS = value;
             }
         }
@@ -153,7 +152,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 权属申领标识 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_ID
         {
             get
@@ -193,7 +192,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请类型 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_TYPE
         {
             get
@@ -231,7 +230,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请人手机号(明文) 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_MOBILEPHONE
         {
             get
@@ -269,7 +268,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请人姓名(明文) 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_NAME
         {
             get
@@ -311,7 +310,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请时间 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_DATE
         {
             get
@@ -349,7 +348,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请原因 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_REASON
         {
             get
@@ -465,7 +464,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 权利主体ID 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OWNERUNIT_ID
         {
             get
@@ -503,7 +502,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 权利主体名称 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OWNERUNIT_NAME
         {
             get
@@ -543,7 +542,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 所属服务点ID 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get
@@ -581,7 +580,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 所属服务点名称 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get
@@ -661,7 +660,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请员工ID 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get
@@ -699,7 +698,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 申请员工名称 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -737,7 +736,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 数据提交时间 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -937,7 +936,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 时限(单位：天) 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TIME_EFFICIENCY
         {
             get
@@ -977,7 +976,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 来源平台(101 外部平台   102 运维平台  100 平台未知   103 新房通) 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SOURCE_PLATFORM
         {
             get
@@ -1017,7 +1016,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 状态：0 未审批；1 审批中；2 审批同意；3 审批不同意； 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_STATE
         {
             get
@@ -1055,7 +1054,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 描述 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_DESC
         {
             get
@@ -1093,7 +1092,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 身份证号(明文) 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_IDCARD
         {
             get
@@ -1137,7 +1136,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 密码加密 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_PASSWORD
         {
             get
@@ -1258,7 +1257,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         /// 纳税人识别码 是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TAXPAYER_IDENTIFYCODE
         {
             get

@@ -125,7 +125,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// The dirty flag can be set directly, for example to false after a save or to true to
         /// force a column to be written. The setter does no other checking.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLYDETAIL_ID
         {
             set
@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _PERMISSIONAPPLY_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLY_ID
         {
             set
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _PERMISSIONAPPLYDETAIL_TYPE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERMISSIONAPPLYDETAIL_TYPE
         {
             set
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _USER_PASSPORT; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_USER_PASSPORT
         {
             set
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SYSTEMROLE_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SYSTEMROLE_ID
         {
             set
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SYSTEMROLE_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SYSTEMROLE_NAME
         {
             set
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _PRODEFROLE_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRODEFROLE_ID
         {
             set
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _PRODEFROLE_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRODEFROLE_NAME
         {
             set
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SERVERPART_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             set
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SERVERPART_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             set
@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SERVERPARTSHOP_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             set
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SERVERPARTSHOP_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_NAME
         {
             set
@@ -445,7 +445,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _OPERATE_DATE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             set

@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACESQL_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACESQL_ID
         {
             set
@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SQLSTRING_TYPE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SQLSTRING_TYPE
         {
             set
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _SQLSTRING_CONTENT; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SQLSTRING_CONTENT
         {
             set
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACESQL_STATE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACESQL_STATE
         {
             set
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _STAFF_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             set
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _STAFF_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             set
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _OPERATE_DATE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             set
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACESQL_DESC; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACESQL_DESC
         {
             set

@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACETABLE_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACETABLE_ID
         {
             set
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACETABLE_STATE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACETABLE_STATE
         {
             set
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _STAFF_ID; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             set
@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _STAFF_NAME; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             set
@@ -254,7 +254,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _OPERATE_DATE; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             set
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
             }
             get { return _RTINTERFACETABLE_DESC; }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTINTERFACETABLE_DESC
         {
             set

@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     RTPAGEINTERFACE_ID是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RTPAGEINTERFACE_ID
         {
             get { return _Modify_RTPAGEINTERFACE_ID; }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     页面名称是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PAGE_NAME
         {
             get { return _Modify_PAGE_NAME; }
@@ -146,7 +146,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     超链接是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PAGE_URL
         {
             get { return _Modify_PAGE_URL; }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     页面路由是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PAGE_ROUTE
         {
             get { return _Modify_PAGE_ROUTE; }
@@ -232,7 +232,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     RTPAGEINTERFACE_STATE是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RTPAGEINTERFACE_STATE
         {
             get { return _Modify_RTPAGEINTERFACE_STATE; }
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     STAFF_ID是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     STAFF_NAME是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     OPERATE_DATE是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     RTPAGEINTERFACE_DESC是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RTPAGEINTERFACE_DESC
         {
             get { return _Modify_RTPAGEINTERFACE_DESC; }

@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     SYSTEMMENU_ID是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_ID
         {
             get { return _Modify_SYSTEMMENU_ID; }
@@ -119,12 +119,12 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     父菜单ID是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_PID
         {
-            // Modify_* members sort before every value member in this class, so after default
-            // deserialization each value setter runs last. Any field that arrives with a non-null
-            // value reads as modified even if its serialized flag was false.
+            // Modify_* members sort before every value member in this class, so they have
+            // Order = 1. Each flag is then read after the values, and the serialized flag wins
+            // over the one a value setter raised.
             get { return _Modify_SYSTEMMENU_PID; }
             set { _Modify_SYSTEMMENU_PID = value; }
         }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     菜单名称是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_NAME
         {
             get { return _Modify_SYSTEMMENU_NAME; }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     菜单序号是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_INDEX
         {
             get { return _Modify_SYSTEMMENU_INDEX; }
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     菜单等级是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_LEVEL
         {
             get { return _Modify_SYSTEMMENU_LEVEL; }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     菜单图标是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_ICO
         {
             get { return _Modify_SYSTEMMENU_ICO; }
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     SYSTEMMENU_STATUS是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_STATUS
         {
             get { return _Modify_SYSTEMMENU_STATUS; }
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     操作员ID是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     操作员名称是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -346,7 +346,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     操作时间是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         /// <summary>
         ///     菜单说明是否被修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SYSTEMMENU_DESC
         {
             get { return _Modify_SYSTEMMENU_DESC; }

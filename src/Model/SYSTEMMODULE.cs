@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// value. Callers can also clear it after a save, or set it to force a field to be written.
 		/// Nothing resets it automatically.
 		/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_ID
 		{
 			get
@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMENU_ID
 		{
 			get
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_TYPE
 		{
 			get
@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_NAME
 		{
 			get
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_INDEX
 		{
 			get
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_GUID
 		{
 			get
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_URL
 		{
 			get
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_ICO
 		{
 			get
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_STATUS
 		{
 			get
@@ -398,7 +398,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -433,7 +433,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -470,7 +470,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get
@@ -505,7 +505,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMMODULE_DESC
 		{
 			get

@@ -35,7 +35,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_DESC
 		{
 			get
@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_PROVINCE
 		{
 			get
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_BUSINESS
 		{
 			get
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_PATTERN
 		{
 			get
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// Serialized alongside the value so the receiving side knows which fields to persist.
 		/// Setting it directly overrides change detection in either direction.
 		/// </summary>
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_ID
 		{
 			get
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_PID
 		{
 			get
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_TYPE
 		{
 			get
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_NAME
 		{
 			get
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_LEVEL
 		{
 			get
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_INDEX
 		{
 			get
@@ -436,7 +436,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_ICO
 		{
 			get
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_SYSTEMROLE_STATUS
 		{
 			get
@@ -508,7 +508,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -543,7 +543,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		
-		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get

@@ -7,10 +7,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 	/// <summary>
 	/// Each data field has a Modify_ flag. Only the field's own setter raises it, and only when the
 	/// value actually changes, so a saver can write just the edited columns. No setter shown here
-	/// ever clears a flag. Because no DataMember has an Order, the serializer reads members in
-	/// ordinal name order. That puts Modify_X before X for fields named after "M", so a non-null X
-	/// can raise its flag again after the sent flag was read. BUSINESSMAN_ID and BUSINESSMAN_NAME
-	/// come before their flags, so the sent flag wins for them.
+	/// ever clears a flag. The serializer reads members in ordinal name order, which would put
+	/// Modify_X before X for fields named after "M", so those flags carry Order = 1 and are read
+	/// after all values. Every sent flag thus wins over one that its setter raised.
 	/// </summary>
 	[DataContract]
 	public class USER : IUSER, IModifyUSER
@@ -66,7 +65,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 		/// This is public and serialized so callers can reset or force the flag, for example after
 		/// a save.
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ID
 		{
 			get { return _Modify_USER_ID; }
@@ -86,7 +85,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USERTYPE_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_ID
 		{
 			get { return _Modify_USERTYPE_ID; }
@@ -106,7 +105,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_NAME;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_NAME
 		{
 			get { return _Modify_USER_NAME; }
@@ -126,7 +125,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_PASSPORT;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_PASSPORT
 		{
 			get { return _Modify_USER_PASSPORT; }
@@ -144,7 +143,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_PASSWORD;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_PASSWORD
 		{
 			get { return _Modify_USER_PASSWORD; }
@@ -162,7 +161,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_TIMEOUT;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_TIMEOUT
 		{
 			get { return _Modify_USER_TIMEOUT; }
@@ -180,7 +179,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_INDEX;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_INDEX
 		{
 			get { return _Modify_USER_INDEX; }
@@ -198,7 +197,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_INDEFINIT;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_INDEFINIT
 		{
 			get { return _Modify_USER_INDEFINIT; }
@@ -218,7 +217,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_EXPIRY;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_EXPIRY
 		{
 			get { return _Modify_USER_EXPIRY; }
@@ -236,7 +235,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_STATUS;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_STATUS
 		{
 			get { return _Modify_USER_STATUS; }
@@ -254,7 +253,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_DESC;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_DESC
 		{
 			get { return _Modify_USER_DESC; }
@@ -272,7 +271,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_ENABLEDLICENSE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ENABLEDLICENSE
 		{
 			get { return _Modify_USER_ENABLEDLICENSE; }
@@ -290,7 +289,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_LICENSE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_LICENSE
 		{
 			get { return _Modify_USER_LICENSE; }
@@ -308,7 +307,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_ENABLEDCITYAUTHORITY;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ENABLEDCITYAUTHORITY
 		{
 			get { return _Modify_USER_ENABLEDCITYAUTHORITY; }
@@ -326,7 +325,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_CITYAUTHORITY;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_CITYAUTHORITY
 		{
 			get { return _Modify_USER_CITYAUTHORITY; }
@@ -344,7 +343,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_REPEATLOGON;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_REPEATLOGON
 		{
 			get { return _Modify_USER_REPEATLOGON; }
@@ -362,7 +361,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_MOBILEPHONE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_MOBILEPHONE
 		{
 			get { return _Modify_USER_MOBILEPHONE; }
@@ -380,7 +379,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_PROVINCE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_PROVINCE
 		{
 			get { return _Modify_USER_PROVINCE; }
@@ -398,7 +397,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_PROVINCE_UNIT;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PROVINCE_UNIT
 		{
 			get { return _Modify_PROVINCE_UNIT; }
@@ -416,7 +415,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_STAFF_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -434,7 +433,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_STAFF_NAME;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -452,7 +451,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_OPERATE_DATE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -470,7 +469,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_PATTERN;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_PATTERN
 		{
 			get { return _Modify_USER_PATTERN; }
@@ -488,7 +487,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_SUPER_ADMIN;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPER_ADMIN
 		{
 			get { return _Modify_SUPER_ADMIN; }
@@ -542,7 +541,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_HEADIMGURL;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_HEADIMGURL
 		{
 			get { return _Modify_USER_HEADIMGURL; }

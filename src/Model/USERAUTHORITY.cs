@@ -50,7 +50,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USERAUTHORITY_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERAUTHORITY_ID
 		{
 			get { return _Modify_USERAUTHORITY_ID; }
@@ -70,7 +70,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_USER_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ID
 		{
 			get { return _Modify_USER_ID; }
@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_OWNERUNIT_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNERUNIT_ID
 		{
 			get { return _Modify_OWNERUNIT_ID; }
@@ -106,7 +106,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_SERVERPART_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_SERVERPARTSHOP_ID;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		private bool _Modify_OPERATE_DATE;
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }

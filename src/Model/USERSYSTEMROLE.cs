@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//key 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERSYSTEMROLE_ID
 		{
 			get { return _Modify_USERSYSTEMROLE_ID; }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户内码 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ID
 		{
 			get { return _Modify_USER_ID; }
@@ -154,7 +154,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//系统角色内码 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SYSTEMROLE_ID
 		{
 			get { return _Modify_SYSTEMROLE_ID; }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//操作时间 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }

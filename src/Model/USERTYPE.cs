@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//操作时间 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户级别 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_LEVEL
 		{
 			get { return _Modify_USERTYPE_LEVEL; }
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型图标 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_ICO
 		{
 			get { return _Modify_USERTYPE_ICO; }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型状态 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_STATUS
 		{
 			get { return _Modify_USERTYPE_STATUS; }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//操作人员内码 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//操作人员名称 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型模式 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_PATTERN
 		{
 			get { return _Modify_USERTYPE_PATTERN; }
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型内码 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_ID
 		{
 			get { return _Modify_USERTYPE_ID; }
@@ -353,7 +353,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型名称 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_NAME
 		{
 			get { return _Modify_USERTYPE_NAME; }
@@ -380,7 +380,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//父级用户类型内码 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_PID
 		{
 			get { return _Modify_USERTYPE_PID; }
@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型排序 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_INDEX
 		{
 			get { return _Modify_USERTYPE_INDEX; }
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//用户类型描述 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_DESC
 		{
 			get { return _Modify_USERTYPE_DESC; }
@@ -455,7 +455,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//唯一编号 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_GUID
 		{
 			get { return _Modify_USERTYPE_GUID; }
@@ -480,7 +480,7 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
 			}
 		}
 		//所属省份 是否修改
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_USERTYPE_PROVINCE
 		{
 			get { return _Modify_USERTYPE_PROVINCE; }
