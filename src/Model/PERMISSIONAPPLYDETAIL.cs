@@ -171,9 +171,8 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         {
             set 
             {
-                // Both sides are widened to Nullable<Int32> before the comparison. The result is
-                // the same as comparing the Int16 values directly, including how null is treated.
-                if ((Nullable<Int32>)_PERMISSIONAPPLYDETAIL_TYPE!=(Nullable<Int32>)value)
+                // A null on either side compares as different unless both are null.
+                if (_PERMISSIONAPPLYDETAIL_TYPE!=value)
                 {
                     _PERMISSIONAPPLYDETAIL_TYPE=value;
                     _Modify_PERMISSIONAPPLYDETAIL_TYPE=true;

@@ -143,9 +143,8 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         {
             set 
             {
-                // Both sides are widened to Nullable<Int32>. A null on either side compares as
-                // different unless both are null.
-                if ((Nullable<Int32>)_SQLSTRING_TYPE!=(Nullable<Int32>)value)
+                // A null on either side compares as different unless both are null.
+                if (_SQLSTRING_TYPE!=value)
                 {
                     _SQLSTRING_TYPE=value;
                     _Modify_SQLSTRING_TYPE=true;
@@ -199,9 +198,8 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         {
             set 
             {
-                // The state code follows the same widened nullable comparison used for
-                // SQLSTRING_TYPE.
-                if ((Nullable<Int32>)_RTINTERFACESQL_STATE!=(Nullable<Int32>)value)
+                // The state code follows the same nullable comparison used for SQLSTRING_TYPE.
+                if (_RTINTERFACESQL_STATE!=value)
                 {
                     _RTINTERFACESQL_STATE=value;
                     _Modify_RTINTERFACESQL_STATE=true;

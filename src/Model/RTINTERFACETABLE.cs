@@ -166,9 +166,8 @@ namespace SuperMap.RealEstate.FrameWork.Platform.Model
         {
             set 
             {
-                // The Int16 state is compared through Nullable<Int32>. Null versus any value
-                // counts as a change.
-                if ((Nullable<Int32>)_RTINTERFACETABLE_STATE!=(Nullable<Int32>)value)
+                // Null versus any value counts as a change.
+                if (_RTINTERFACETABLE_STATE!=value)
                 {
                     _RTINTERFACETABLE_STATE=value;
                     _Modify_RTINTERFACETABLE_STATE=true;
